@@ -5,6 +5,12 @@ namespace Electronic_Load
 
     public partial class Form3 : Form
     {
+        public Form3()
+        {
+            this.InitializeComponent();
+            this.init_parameter_f3();
+        }
+
         /// <summary>
         /// Fills every control from the shared channels.com_Name_xml array by fixed index. The
         /// highest index read is 0x98 (152), so the array needs at least 153 entries or this throws
