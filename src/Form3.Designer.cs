@@ -43,10 +43,9 @@ namespace Electronic_Load
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            this.groupBox1 = this.Put<GroupBox>("groupBox1", 0, 7);
-            this.groupBox1.Bounds = new Rectangle(4, 186, 120, 56);
-            this.groupBox2 = this.Put<GroupBox>("groupBox2", 0, 11);
-            this.groupBox2.Bounds = new Rectangle(4, 290, 120, 56);
+            this.groupBox1 = new GroupBox { Name = "groupBox1", Bounds = new Rectangle(4, 186, 120, 56) };
+            this.groupBox2 = new GroupBox { Name = "groupBox2", Bounds = new Rectangle(4, 290, 120, 56) };
+            this.Controls.AddRange(new Control[] { this.groupBox1, this.groupBox2 });
             this.checkBox14 = this.Put<CheckBox>("checkBox14", 0, 0);
             this.numericUpDown68 = this.Put<NumericUpDown>("numericUpDown68", 1, 0);
             this.numericUpDown67 = this.Put<NumericUpDown>("numericUpDown67", 2, 0);
@@ -199,7 +198,7 @@ namespace Electronic_Load
                 number.DecimalPlaces = 2;
                 number.Maximum = 100000;
             }
-            else if (!(control is GroupBox))
+            else
             {
                 control.Text = name;
             }
