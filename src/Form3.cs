@@ -35,7 +35,7 @@ namespace Electronic_Load
             // decimal.Parse throws on null or non-numeric text and uses the current culture. A
             // value stored with another decimal separator can fail, or be read with the separator
             // taken as a thousands mark ("1,5" becomes 15 under en-US).
-            this.numericUpDown68.Value = decimal.Parse(channels.com_Name_xml[90]);
+            this.numericUpDown68.Value = decimal.Parse(channels.com_Name_xml[0x5a]);
             this.numericUpDown67.Value = decimal.Parse(channels.com_Name_xml[0x5b]);
             this.numericUpDown72.Value = decimal.Parse(channels.com_Name_xml[0x5c]);
             this.numericUpDown75.Value = decimal.Parse(channels.com_Name_xml[0x69]);
@@ -107,7 +107,7 @@ namespace Electronic_Load
             this.numericUpDown6.Value = decimal.Parse(channels.com_Name_xml[0x1b]);
             this.numericUpDown14.Value = decimal.Parse(channels.com_Name_xml[0x1c]);
             this.numericUpDown13.Value = decimal.Parse(channels.com_Name_xml[0x1d]);
-            this.numericUpDown50.Value = decimal.Parse(channels.com_Name_xml[70]);
+            this.numericUpDown50.Value = decimal.Parse(channels.com_Name_xml[0x46]);
             this.numericUpDown51.Value = decimal.Parse(channels.com_Name_xml[0x47]);
             if (channels.com_Name_xml[0x23] == "1")
             {
@@ -130,7 +130,7 @@ namespace Electronic_Load
             this.numericUpDown32.Value = decimal.Parse(channels.com_Name_xml[0x25]);
             this.numericUpDown28.Value = decimal.Parse(channels.com_Name_xml[0x26]);
             this.numericUpDown24.Value = decimal.Parse(channels.com_Name_xml[0x27]);
-            this.numericUpDown23.Value = decimal.Parse(channels.com_Name_xml[40]);
+            this.numericUpDown23.Value = decimal.Parse(channels.com_Name_xml[0x28]);
             this.numericUpDown54.Value = decimal.Parse(channels.com_Name_xml[0x4a]);
             this.numericUpDown55.Value = decimal.Parse(channels.com_Name_xml[0x4b]);
             if (channels.com_Name_xml[0x29] == "1")
@@ -157,7 +157,7 @@ namespace Electronic_Load
             this.numericUpDown95.Value = decimal.Parse(channels.com_Name_xml[0x93]);
             this.numericUpDown96.Value = decimal.Parse(channels.com_Name_xml[0x94]);
             this.numericUpDown97.Value = decimal.Parse(channels.com_Name_xml[0x95]);
-            this.numericUpDown98.Value = decimal.Parse(channels.com_Name_xml[150]);
+            this.numericUpDown98.Value = decimal.Parse(channels.com_Name_xml[0x96]);
             this.numericUpDown99.Value = decimal.Parse(channels.com_Name_xml[0x97]);
             this.numericUpDown100.Value = decimal.Parse(channels.com_Name_xml[0x98]);
             if (channels.com_Name_xml[0x2e] == "1")
@@ -230,7 +230,7 @@ namespace Electronic_Load
             this.numericUpDown43.Value = decimal.Parse(channels.com_Name_xml[0x39]);
             this.numericUpDown39.Value = decimal.Parse(channels.com_Name_xml[0x3a]);
             this.numericUpDown29.Value = decimal.Parse(channels.com_Name_xml[0x3b]);
-            this.numericUpDown25.Value = decimal.Parse(channels.com_Name_xml[60]);
+            this.numericUpDown25.Value = decimal.Parse(channels.com_Name_xml[0x3c]);
             this.numericUpDown62.Value = decimal.Parse(channels.com_Name_xml[0x52]);
             this.numericUpDown63.Value = decimal.Parse(channels.com_Name_xml[0x53]);
             if (channels.com_Name_xml[0x62] == "1")
@@ -272,7 +272,7 @@ namespace Electronic_Load
                 this.checkBox16.Checked = false;
             }
             this.numericUpDown85.Value = decimal.Parse(channels.com_Name_xml[0x81]);
-            this.numericUpDown84.Value = decimal.Parse(channels.com_Name_xml[130]);
+            this.numericUpDown84.Value = decimal.Parse(channels.com_Name_xml[0x82]);
             this.numericUpDown83.Value = decimal.Parse(channels.com_Name_xml[0x83]);
             this.numericUpDown82.Value = decimal.Parse(channels.com_Name_xml[0x84]);
             this.numericUpDown76.Value = decimal.Parse(channels.com_Name_xml[0x85]);
@@ -289,7 +289,7 @@ namespace Electronic_Load
             this.numericUpDown90.Value = decimal.Parse(channels.com_Name_xml[0x89]);
             this.numericUpDown89.Value = decimal.Parse(channels.com_Name_xml[0x8a]);
             this.numericUpDown88.Value = decimal.Parse(channels.com_Name_xml[0x8b]);
-            this.numericUpDown86.Value = decimal.Parse(channels.com_Name_xml[140]);
+            this.numericUpDown86.Value = decimal.Parse(channels.com_Name_xml[0x8c]);
             this.numericUpDown87.Value = decimal.Parse(channels.com_Name_xml[0x8d]);
             if (channels.com_Name_xml[0x6d] == "1")
             {
@@ -312,7 +312,7 @@ namespace Electronic_Load
                 this.checkBox9.Checked = false;
             }
             this.numericUpDown71.Value = decimal.Parse(channels.com_Name_xml[0x58]);
-            if (channels.com_Name_xml[100] == "1")
+            if (channels.com_Name_xml[0x64] == "1")
             {
                 this.checkBox15.Checked = true;
             }
