@@ -137,7 +137,7 @@ namespace Electronic_Load
         public static string AesDecrypt(string str, string key)
         {
             if (string.IsNullOrEmpty(str)) return null;
-            Byte[] toEncryptArray = Convert.FromBase64String(str);
+            Byte[] toDecryptArray = Convert.FromBase64String(str);
 
             RijndaelManaged rm = new RijndaelManaged
             {
@@ -147,7 +147,7 @@ namespace Electronic_Load
             };
 
             ICryptoTransform cTransform = rm.CreateDecryptor();
-            Byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+            Byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
 
             return Encoding.UTF8.GetString(resultArray);
         }
